@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MenuNew : MonoBehaviour {
+
+	public static bool fromMenu;
+	public static bool fromTrainSelection;
+}
