@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class JobTests {
+public class StorePageTests {
 
 	static string Open(string scene, params string[] clicks) {
 		Application.loadedLevelName = Application.openedURL = null;
