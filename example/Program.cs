@@ -1,4 +1,4 @@
-// The start: plays the engine's part.
+// Plays the engine's part for the store page.
 using System;
 using System.Reflection;
 using UnityEngine;
